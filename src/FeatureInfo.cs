@@ -1,0 +1,9 @@
+namespace PELRAVEL
+{
+	/// <summary>
+	/// Base class for Feature data.
+	/// </summary>
+	public class FeatureInfo
+	{
+	}
+}
